@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SelectScene : MonoBehaviour {
+	public void YehDeshHaiVeerJawanonKa()
+	{
+		Application.LoadLevel ("YehDeshHaiVeerJawanonKa");
+	}
+}

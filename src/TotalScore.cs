@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class TotalScore : MonoBehaviour {
+	public static int levelscore;
+}
