@@ -35,7 +35,7 @@ public class YDHVJK : MonoBehaviour {
 	{
 		ydhvjkbutton2 = PlayerPrefs.GetInt ("ydhvjkunlock", 0);
 
-		// Runs only while the unlock key is still 0, so clicks after unlocking change nothing.
+		// Unlocks only while the unlock key is still 0; clicks after unlocking open the song again.
 		if (TotalScore.levelscore >= 500 && PlayerPrefs.GetInt ("ydhvjkunlock") == 0) {
 			ydhvjkbutton1 += 1;
 			PlayerPrefs.SetInt ("ydhvjklock", ydhvjkbutton1);
@@ -47,7 +47,9 @@ public class YDHVJK : MonoBehaviour {
 			select.YehDeshHaiVeerJawanonKa ();
 			button.GetComponent<Image>().sprite = unlockimage;
 
-		} 
+		} else if (ydhvjkbutton2 != 0) {
+			new SelectScene().YehDeshHaiVeerJawanonKa ();
+		}
 	}
 
 }

@@ -38,14 +38,19 @@ public class GameTests
 		Assert.Equal("YehDeshHaiVeerJawanonKa", Application.loadedLevelName);
 		Assert.Same(button.unlockimage, image.sprite);
 
+		TotalScore.levelscore = 0;
 		Application.loadedLevelName = null;
 		button.click();
-		Assert.Null(Application.loadedLevelName);
+		Assert.Equal("YehDeshHaiVeerJawanonKa", Application.loadedLevelName);
 		Assert.Equal(1, PlayerPrefs.GetInt("ydhvjklock"));
 		Assert.Equal(1, PlayerPrefs.GetInt("ydhvjkunlock"));
 
-		// Stored, the unlock keeps the lock sprite off the button when the scene loads again.
-		Assert.Null(SongButton().GetComponent<Image>().sprite);
+		// Stored, the unlock keeps the lock sprite off the button when the scene loads again, and the song opens.
+		YDHVJK reloaded = SongButton();
+		Assert.Null(reloaded.GetComponent<Image>().sprite);
+		Application.loadedLevelName = null;
+		reloaded.click();
+		Assert.Equal("YehDeshHaiVeerJawanonKa", Application.loadedLevelName);
 	}
 
 	[Fact]
