@@ -43,8 +43,7 @@ public class YDHVJK : MonoBehaviour {
 			ydhvjkbutton2 += 1;
 			PlayerPrefs.SetInt ("ydhvjkunlock", ydhvjkbutton2);
 
-			SelectScene select = new SelectScene();
-			select.YehDeshHaiVeerJawanonKa ();
+			new SelectScene().YehDeshHaiVeerJawanonKa ();
 			button.GetComponent<Image>().sprite = unlockimage;
 
 		} else if (ydhvjkbutton2 != 0) {
